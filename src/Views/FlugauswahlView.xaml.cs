@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace SolroTo.Views
+{
+    public partial class FlugauswahlView : UserControl
+    {
+        /// <summary>
+        /// The code-behind holds no logic; the XAML markup defines this view.
+        /// </summary>
+        public FlugauswahlView()
+        {
+            // Required to initialize variables
+            InitializeComponent();
+        }
+    }
+}
