@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace SolroTo
+{
+    public partial class App : Application
+    {
+    }
+}
