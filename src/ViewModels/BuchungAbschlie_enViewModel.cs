@@ -13,6 +13,13 @@ namespace SolroTo.ViewModels
 
 		void zalmezoBuchungsserviceProxy_CreateBuchungCompleted(object sender, CreateBuchungCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				// The booking was not carried out: say why and allow it to be sent again.
+				Status = "Buchung fehlgeschlagen: " + e.Error.Message;
+				BuchungAbschließenCommand.IsEnabled = true;
+				return;
+			}
 			Status = e.Result;
 			IsValid = true;
 		}
@@ -48,7 +55,7 @@ namespace SolroTo.ViewModels
 		private void BuchungAbschließen()
 		{
 			Status = "Buchung wird bearbeitet";
-			// Stays disabled until Reset, so repeated clicks cannot send the booking twice.
+			// Stays disabled until Reset or a failed reply, so repeated clicks cannot send the booking twice.
 			BuchungAbschließenCommand.IsEnabled = false;
 			// Both selections must be set first; only their IDs are sent, and the reply arrives
 			// later in the completed handler.

@@ -21,6 +21,7 @@ namespace SolroTo.ViewModels
 
         void zalmezoBuchungsserviceProxy_GetFlughäfenCompleted(object sender, GetFlughäfenCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             foreach (string name in e.Result)
             {
                 Flughafen flughafen = new Flughafen { Name = name };
@@ -32,6 +33,8 @@ namespace SolroTo.ViewModels
 
         void zalmezoBuchungsserviceProxy_GetPictureCompleted(object sender, GetPictureCompletedEventArgs e)
         {
+            // Without its picture the airport is still shown.
+            if (e.Error != null) return;
             BitmapImage bild = new BitmapImage();
             bild.BeginInit();
             bild.CacheOption = BitmapCacheOption.OnLoad;
@@ -42,7 +45,7 @@ namespace SolroTo.ViewModels
 
         void zalmezoBuchungsserviceProxy_GetFluegeCompleted(object sender, GetFluegeCompletedEventArgs e)
         {
-            Flüge = e.Result;
+            Flüge = e.Error == null ? e.Result : null;
         }
 
         public override void Reset()

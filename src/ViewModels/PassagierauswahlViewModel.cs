@@ -14,7 +14,7 @@ namespace SolroTo.ViewModels
 
         void zalmezoBuchungsserviceProxy_GetPassagiereCompleted(object sender, GetPassagiereCompletedEventArgs e)
         {
-            Passagiere = e.Result;
+            Passagiere = e.Error == null ? e.Result : null;
         }
 
         public override void Reset()

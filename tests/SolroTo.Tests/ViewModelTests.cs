@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using SolroTo.ViewModels;
 using SolroTo.ZalmeZoBuchungsserviceProxy;
@@ -38,6 +40,36 @@ namespace SolroTo.Tests
             Assert.Equal("Bitte Eingaben prüfen und bestätigen", buchung.Status);
             Assert.True(buchung.BuchungAbschließenCommand.CanExecute(null));
             Assert.Equal(2, canExecuteChanged);
+        }
+
+        [Fact]
+        public async Task Ohne_Verbindung_zum_Service_wird_der_Fehler_gezeigt_und_der_Befehl_frei()
+        {
+            BuchungAbschließenViewModel buchung = new BuchungAbschließenViewModel { AusgewählterFlug = new Flug { ID = 1 }, AusgewählterPassagier = new Passagier { ID = 3 } };
+            buchung.Reset();
+            ZalmeZoBuchungsserviceClient buchungsservice = OhneVerbindung(buchung);
+            await Antwort<CreateBuchungCompletedEventArgs>(h => buchungsservice.CreateBuchungCompleted += h, () => buchung.BuchungAbschließenCommand.Execute(null));
+
+            Assert.StartsWith("Buchung fehlgeschlagen: ", buchung.Status);
+            Assert.False(buchung.IsValid);
+            Assert.True(buchung.BuchungAbschließenCommand.CanExecute(null));
+
+            PassagierauswahlViewModel auswahl = new PassagierauswahlViewModel { Name = "Müller" };
+            ZalmeZoBuchungsserviceClient passagierservice = OhneVerbindung(auswahl);
+            await Antwort<GetPassagiereCompletedEventArgs>(h => passagierservice.GetPassagiereCompleted += h, () => auswahl.PassagiereSuchenCommand.Execute(null));
+
+            Assert.Null(auswahl.Passagiere);
+        }
+
+        /// <summary>
+        /// Points the view model's service client at a port where nothing listens.
+        /// </summary>
+        private static ZalmeZoBuchungsserviceClient OhneVerbindung(ViewModelBase viewModel)
+        {
+            ZalmeZoBuchungsserviceClient client = (ZalmeZoBuchungsserviceClient)typeof(ViewModelBase)
+                .GetField("zalmezoBuchungsserviceProxy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewModel);
+            client.Endpoint.Address = new EndpointAddress("http://localhost:1/ZalmeZoBuchungsservice");
+            return client;
         }
 
         [Fact]
