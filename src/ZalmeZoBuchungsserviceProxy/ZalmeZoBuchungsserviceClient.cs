@@ -133,7 +133,7 @@ namespace SolroTo.ZalmeZoBuchungsserviceProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ZalmeZoBuchungsserviceProxy.Flug SolroTo.ZalmeZoBuchungsserviceProxy.IZalmeZoBuchungsservice.EndGetFlug(System.IAsyncResult result) {
+        SolroTo.ZalmeZoBuchungsserviceProxy.Flug SolroTo.ZalmeZoBuchungsserviceProxy.IZalmeZoBuchungsservice.EndGetFlug(System.IAsyncResult result) {
             return base.Channel.EndGetFlug(result);
         }
         
@@ -225,7 +225,7 @@ namespace SolroTo.ZalmeZoBuchungsserviceProxy {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ZalmeZoBuchungsserviceProxy.Passagier SolroTo.ZalmeZoBuchungsserviceProxy.IZalmeZoBuchungsservice.EndGetPassagier(System.IAsyncResult result) {
+        SolroTo.ZalmeZoBuchungsserviceProxy.Passagier SolroTo.ZalmeZoBuchungsserviceProxy.IZalmeZoBuchungsservice.EndGetPassagier(System.IAsyncResult result) {
             return base.Channel.EndGetPassagier(result);
         }
         
